@@ -1,0 +1,316 @@
+using System.IO;
+using System.Text;
+using System;
+
+namespace BackupQuicker
+{
+	/// <summary>
+	/// Process-wide settings shared by the forms. Every member is static, so a change here affects
+	/// every later preview and script build.
+	/// </summary>
+	internal class BackupSetting
+	{
+		public static string strRARpath = "C:\\Program Files\\WinRAR\\WinRar";
+
+		public static BackupSetting.eFileSelectionMode fileSelection = BackupSetting.eFileSelectionMode.File_Rule;
+
+		public static BackupSetting.eRarMode rarMode = BackupSetting.eRarMode.Rar_Store;
+
+		public static BackupSetting.eBackupMode backupMode = BackupSetting.eBackupMode.Backup_New_Pack;
+
+		public static BackupSetting.eRarFormat rarFormat = BackupSetting.eRarFormat.f_rar;
+
+		public static string strExploreRoot = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+
+		public static string strOnlySelectedDir = "";
+
+		public static string[] listTargetDir = null;
+
+		public static string strBackupFileName = null;
+
+		public static string[] listBackupedFile = null;
+
+		public static string strBATName = null;
+
+		public static string strRuleInclude = "*.*";
+
+		/// <summary>
+		/// Null until assigned. GernerateCommand reads its Length in rule mode, so it must be set
+		/// before a script is built.
+		/// </summary>
+		public static string strRuleExclude;
+
+		public enum eBackupMode
+		{
+			Backup_New_Pack,
+			Backup_Refresh
+		}
+
+		public enum eFileSelectionMode
+		{
+			File_Special,
+			File_Rule
+		}
+
+		public enum eRarFormat
+		{
+			f_rar,
+			f_zip
+		}
+
+		public enum eRarMode
+		{
+			Rar_Store,
+			Rar_Normal,
+			Rar_Most
+		}
+
+		public static void ResetBasic()
+		{
+			BackupSetting.rarMode = BackupSetting.eRarMode.Rar_Store;
+			BackupSetting.backupMode = BackupSetting.eBackupMode.Backup_New_Pack;
+			BackupSetting.rarFormat = BackupSetting.eRarFormat.f_rar;
+		}
+
+		public static string TargetDefaultName()
+		{
+			string result;
+			// A single selected top-level entry names the archive. Otherwise the browse root names
+			// it: "D:\\" gives "D" plus a suffix, and "C:\\Work\\Docs" gives "Docs".
+			if (BackupSetting.strOnlySelectedDir.Length > 0)
+			{
+				result = BackupSetting.strOnlySelectedDir;
+			}
+			else
+			{
+				string text;
+				if (BackupSetting.strExploreRoot.EndsWith(":\\"))
+				{
+					text = BackupSetting.strExploreRoot.Substring(0, 1) + "盘";
+				}
+				else
+				{
+					int num = BackupSetting.strExploreRoot.LastIndexOf("\\");
+					text = BackupSetting.strExploreRoot.Substring(num + 1, BackupSetting.strExploreRoot.Length - num - 1);
+				}
+				result = text;
+			}
+			return result;
+		}
+
+		public static string TargetSample(string strName)
+		{
+			string result;
+			if (BackupSetting.backupMode == BackupSetting.eBackupMode.Backup_Refresh)
+			{
+				result = strName + ".rar";
+			}
+			else
+			{
+				// Appends the current time in the pattern that -ag passes to the archiver, so the
+				// preview matches the archive's real name.
+				result = strName + DateTime.Now.ToString("[yyyyMMdd-HHmmss].rar");
+			}
+			return result;
+		}
+
+		public static string TargetSub()
+		{
+			string text = "";
+			if (BackupSetting.backupMode == BackupSetting.eBackupMode.Backup_New_Pack)
+			{
+				// The bracketed pattern is literal display text here, not a formatted time.
+				text = "[yyyyMMdd-HHmmss]";
+			}
+			string result;
+			if (BackupSetting.rarFormat == BackupSetting.eRarFormat.f_zip)
+			{
+				result = text + ".zip";
+			}
+			else
+			{
+				result = text + ".rar";
+			}
+			return result;
+		}
+
+		public static string TargetSample()
+		{
+			return BackupSetting.TargetSample(BackupSetting.TargetDefaultName());
+		}
+
+		public static string BATName()
+		{
+			string text = BackupSetting.TargetDefaultName();
+			if (BackupSetting.backupMode == BackupSetting.eBackupMode.Backup_Refresh)
+			{
+				text += "_刷新";
+			}
+			else
+			{
+				text += "_新包";
+			}
+			if (BackupSetting.rarFormat == BackupSetting.eRarFormat.f_zip)
+			{
+				text += "ZIP";
+			}
+			else
+			{
+				text += "RAR";
+			}
+			return text;
+		}
+
+		public static int BuildBAT(string strFiles)
+		{
+			return BackupSetting.BuildBAT(strFiles, true);
+		}
+
+		public static string GetFullBatName()
+		{
+			return BackupSetting.strExploreRoot + "\\" + BackupSetting.strBATName + ".bat";
+		}
+
+		/// <summary>
+		/// Returns 1 and writes nothing when the file exists and bCheckExist is true. Otherwise it
+		/// returns 0, and FileMode.Create truncates any existing script.
+		/// </summary>
+		public static int BuildBAT(string strFiles, bool bCheckExist)
+		{
+			string fullBatName = BackupSetting.GetFullBatName();
+			int result;
+			if (bCheckExist && File.Exists(fullBatName))
+			{
+				result = 1;
+			}
+			else
+			{
+				FileStream fileStream = new FileStream(fullBatName, FileMode.Create, FileAccess.Write);
+				// The script is encoded as GB2312, so every path in it must be representable in
+				// that code page.
+				StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.GetEncoding("GB2312"));
+				streamWriter.Flush();
+				streamWriter.BaseStream.Seek(0L, SeekOrigin.Begin);
+				streamWriter.WriteLine(BackupSetting.GernerateCommand(strFiles));
+				streamWriter.Flush();
+				streamWriter.Close();
+				result = 0;
+			}
+			return result;
+		}
+
+		public static bool IsValidFileName(string fileName)
+		{
+			// Rejects null, empty, and any name containing one of the characters Windows forbids
+			// in file names.
+			bool result = true;
+			string text = "\\/:*?\"<>|";
+			if (string.IsNullOrEmpty(fileName))
+			{
+				result = false;
+			}
+			else
+			{
+				for (int i = 0; i < text.Length; i++)
+				{
+					if (fileName.Contains(text[i].ToString()))
+					{
+						result = false;
+						break;
+					}
+				}
+			}
+			return result;
+		}
+
+		public static string GernerateCommand(string strFiles)
+		{
+			// The maximum capacity is 4096. Appending past it throws ArgumentOutOfRangeException,
+			// so many targets or a long file list fail here.
+			StringBuilder stringBuilder = new StringBuilder(128, 4096);
+			// The switch prefix is capped at 512 characters, and a long set of include or exclude
+			// rules exceeds it.
+			StringBuilder stringBuilder2 = new StringBuilder(64, 512);
+			stringBuilder2.Append("\"" + BackupSetting.strRARpath + "\" a ");
+			// -m0 stores without compression and -m5 compresses most. Rar_Normal, or any other
+			// value, gives -m3.
+			if (BackupSetting.rarMode == BackupSetting.eRarMode.Rar_Store)
+			{
+				stringBuilder2.Append(" -m0 ");
+			}
+			else if (BackupSetting.rarMode == BackupSetting.eRarMode.Rar_Most)
+			{
+				stringBuilder2.Append(" -m5 ");
+			}
+			else
+			{
+				stringBuilder2.Append(" -m3 ");
+			}
+			if (BackupSetting.backupMode == BackupSetting.eBackupMode.Backup_New_Pack)
+			{
+				// In refresh mode -ag is omitted, so every run updates the same archive name
+				// instead of creating a new timestamped one.
+				stringBuilder2.Append(" -ag[yyyyMMdd-HHmmss] ");
+			}
+			if (BackupSetting.fileSelection == BackupSetting.eFileSelectionMode.File_Rule)
+			{
+				// An include list containing "*.*" anywhere means everything, so no -n filters are
+				// added. Empty entries from ";;" or a trailing ";" are skipped.
+				if (BackupSetting.strRuleInclude.Length > 0 && !BackupSetting.strRuleInclude.Contains("*.*"))
+				{
+					string[] array = BackupSetting.strRuleInclude.Split(new char[]
+					{
+						';'
+					});
+					foreach (string text in array)
+					{
+						string text2 = text.Trim();
+						if (text2.Length > 0)
+						{
+							stringBuilder2.Append(" -n" + text2);
+						}
+					}
+				}
+				if (BackupSetting.strRuleExclude.Length > 0)
+				{
+					string[] array = BackupSetting.strRuleExclude.Split(new char[]
+					{
+						';'
+					});
+					foreach (string text in array)
+					{
+						string text2 = text.Trim();
+						if (text2.Length > 0)
+						{
+							stringBuilder2.Append(" -x" + text2);
+						}
+					}
+				}
+			}
+			// listTargetDir must not be null. Each target gets a full archiver command, then a
+			// line that opens that folder.
+			int num = BackupSetting.listTargetDir.GetLength(0);
+			for (int j = 0; j < num; j++)
+			{
+				stringBuilder.Append(stringBuilder2);
+				string value = " \"" + BackupSetting.listTargetDir[j] + "\\" + BackupSetting.strBackupFileName;
+				if (BackupSetting.rarFormat == BackupSetting.eRarFormat.f_zip)
+				{
+					value += ".zip\" ";
+				}
+				else
+				{
+					value += ".rar\" ";
+				}
+				stringBuilder.Append(value);
+				// strFiles follows the archive path directly, so it must begin with a space, as
+				// GetSelectedFiles output does.
+				stringBuilder.Append(strFiles);
+				// The empty "" is needed because start treats its first quoted argument as the
+				// window title.
+				stringBuilder.Append("\r\nstart \"\" \"" + BackupSetting.listTargetDir[j] + "\" \r\n");
+			}
+			return stringBuilder.ToString();
+		}
+	}
+}
