@@ -49,6 +49,9 @@ namespace BackupQuicker
         {
             FormWizard f = new FormWizard();
             f.ShowDialog();
+
+            // 向导改变了共享设置，界面随之更新
+            SetBySetting();
         }
 
         /// <summary>
