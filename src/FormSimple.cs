@@ -107,7 +107,7 @@ namespace BackupQuicker
             // 文件选择..............
             switch (BackupSetting.fileSelection)
             {
-                case BackupSetting.eFileSelectionMode.All_Files:
+                case BackupSetting.eFileSelectionMode.File_Special:
                     cb_showfile.Checked = true;
                     break;
                 case BackupSetting.eFileSelectionMode.File_Rule:

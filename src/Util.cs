@@ -13,7 +13,7 @@ namespace BackupQuicker
         public static Form formMain;
 
         [DllImport("Shell32.dll")]
-        public static extern int ExtractIcon(IntPtr h, string strx, int ii);
+        public static extern IntPtr ExtractIcon(IntPtr h, string strx, int ii);
 
         /// <summary>
         /// Images are added in a fixed order, so they take indices 0, 1 and 2 in the list. Code
