@@ -15,7 +15,7 @@ namespace BackupQuicker.Tests
                 DialogResult result = DialogResult.None;
                 MainWindow.OnDialog<FormBatOK>(f =>
                 {
-                    shown = f.Controls.Find("tb_batname", true)[0].Text;
+                    shown = MainWindow.Get<TextBox>(f, "tb_batname").Text;
                     ((Button)f.CancelButton).PerformClick();
                     result = f.DialogResult;
                 });
@@ -56,7 +56,7 @@ namespace BackupQuicker.Tests
                 w.Get<TabControl>("tabControl_set").SelectedIndex = 1;
                 MainWindow.OnDialog<FormSelectExtentions>(f =>
                 {
-                    ((CheckedListBox)f.Controls.Find("clb_groups", true)[0]).SetItemChecked(0, true);
+                    MainWindow.Get<CheckedListBox>(f, "clb_groups").SetItemChecked(0, true);
                     ((Button)f.CancelButton).PerformClick();
                 });
                 w.ClickLink("link_addex_include");
@@ -70,7 +70,7 @@ namespace BackupQuicker.Tests
 
         private static void Pick(FormSelectExtentions f, params int[] groups)
         {
-            CheckedListBox list = (CheckedListBox)f.Controls.Find("clb_groups", true)[0];
+            CheckedListBox list = MainWindow.Get<CheckedListBox>(f, "clb_groups");
             foreach (int i in groups)
             {
                 list.SetItemChecked(i, true);

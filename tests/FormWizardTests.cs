@@ -6,14 +6,9 @@ namespace BackupQuicker.Tests
 {
     public class FormWizardTests
     {
-        private static T Get<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
         private static void Click(Form f, string name)
         {
-            Get<Button>(f, name).PerformClick();
+            MainWindow.Get<Button>(f, name).PerformClick();
         }
 
         [Fact]
@@ -26,16 +21,16 @@ namespace BackupQuicker.Tests
                 string archiveName = null, batName = null;
                 MainWindow.OnDialog<FormWizard>(f =>
                 {
-                    TreeView tree = Get<TreeView>(f, "treeView_w_explorer");
+                    TreeView tree = MainWindow.Get<TreeView>(f, "treeView_w_explorer");
                     MainWindow.Node(tree, "Docs").Expand();
                     MainWindow.Node(tree, "Docs", "a.txt").Checked = true;
                     MainWindow.Node(tree, "Docs", "b.txt").Checked = true;
                     Click(f, "bt_next");
-                    Assert.Equal(w.Root, Get<TextBox>(f, "tb_w_targetdir").Text);
-                    Get<RadioButton>(f, "radio_w_refresh").Checked = true;
+                    Assert.Equal(w.Root, MainWindow.Get<TextBox>(f, "tb_w_targetdir").Text);
+                    MainWindow.Get<RadioButton>(f, "radio_w_refresh").Checked = true;
                     Click(f, "bt_next");
-                    archiveName = Get<TextBox>(f, "tb_w_target_name").Text + Get<Label>(f, "lb_w_targetsub").Text;
-                    batName = Get<TextBox>(f, "tb_w_batname").Text;
+                    archiveName = MainWindow.Get<TextBox>(f, "tb_w_target_name").Text + MainWindow.Get<Label>(f, "lb_w_targetsub").Text;
+                    batName = MainWindow.Get<TextBox>(f, "tb_w_batname").Text;
                     MainWindow.OnDialog<FormBatOK>(ok => ok.Close());
                     Click(f, "bt_finish");
                 });
@@ -65,15 +60,15 @@ namespace BackupQuicker.Tests
                 MainWindow.OnDialog<FormWizard>(f =>
                 {
                     Click(f, "bt_next");
-                    refused = Get<Label>(f, "label_w_info").Text;
-                    stayed = Get<Panel>(f, "panel_step1").Visible;
+                    refused = MainWindow.Get<Label>(f, "label_w_info").Text;
+                    stayed = MainWindow.Get<Panel>(f, "panel_step1").Visible;
 
-                    MainWindow.Node(Get<TreeView>(f, "treeView_w_explorer"), "readme.txt").Checked = true;
+                    MainWindow.Node(MainWindow.Get<TreeView>(f, "treeView_w_explorer"), "readme.txt").Checked = true;
                     Click(f, "bt_next");
                     Click(f, "bt_next");
-                    Get<TextBox>(f, "tb_w_batname").Text = "a|b";
+                    MainWindow.Get<TextBox>(f, "tb_w_batname").Text = "a|b";
                     Click(f, "bt_finish");
-                    invalid = Get<Label>(f, "label_w_info").Text;
+                    invalid = MainWindow.Get<Label>(f, "label_w_info").Text;
                     Click(f, "bt_cancel");
                 });
                 w.Click("bt_wizard");

@@ -70,7 +70,12 @@ namespace BackupQuicker.Tests
 
         public T Get<T>(string name) where T : Control
         {
-            return (T)Form.Controls.Find(name, true).Single();
+            return Get<T>(Form, name);
+        }
+
+        public static T Get<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
         }
 
         public void Click(string name)
