@@ -101,15 +101,16 @@ namespace BackupQuicker
 		public static string TargetSample(string strName)
 		{
 			string result;
+			string text = (BackupSetting.rarFormat == BackupSetting.eRarFormat.f_zip) ? ".zip" : ".rar";
 			if (BackupSetting.backupMode == BackupSetting.eBackupMode.Backup_Refresh)
 			{
-				result = strName + ".rar";
+				result = strName + text;
 			}
 			else
 			{
 				// Appends the current time in the pattern that -ag passes to the archiver, so the
 				// preview matches the archive's real name.
-				result = strName + DateTime.Now.ToString("[yyyyMMdd-HHmmss].rar");
+				result = strName + DateTime.Now.ToString("[yyyyMMdd-HHmmss]") + text;
 			}
 			return result;
 		}
@@ -185,13 +186,16 @@ namespace BackupQuicker
 			}
 			else
 			{
+				// The command is built before the file is opened, so a failure leaves any existing
+				// script as it was.
+				string command = BackupSetting.GernerateCommand(strFiles);
 				FileStream fileStream = new FileStream(fullBatName, FileMode.Create, FileAccess.Write);
 				// The script is encoded as GB2312, so every path in it must be representable in
 				// that code page.
 				StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.GetEncoding("GB2312"));
 				streamWriter.Flush();
 				streamWriter.BaseStream.Seek(0L, SeekOrigin.Begin);
-				streamWriter.WriteLine(BackupSetting.GernerateCommand(strFiles));
+				streamWriter.WriteLine(command);
 				streamWriter.Flush();
 				streamWriter.Close();
 				result = 0;
@@ -225,12 +229,10 @@ namespace BackupQuicker
 
 		public static string GernerateCommand(string strFiles)
 		{
-			// The maximum capacity is 4096. Appending past it throws ArgumentOutOfRangeException,
-			// so many targets or a long file list fail here.
-			StringBuilder stringBuilder = new StringBuilder(128, 4096);
-			// The switch prefix is capped at 512 characters, and a long set of include or exclude
-			// rules exceeds it.
-			StringBuilder stringBuilder2 = new StringBuilder(64, 512);
+			// Neither builder has a maximum capacity: the file list is repeated for every target,
+			// and the switch prefix grows with the include and exclude rules.
+			StringBuilder stringBuilder = new StringBuilder(128);
+			StringBuilder stringBuilder2 = new StringBuilder(64);
 			stringBuilder2.Append("\"" + BackupSetting.strRARpath + "\" a ");
 			// -m0 stores without compression and -m5 compresses most. Rar_Normal, or any other
 			// value, gives -m3.
@@ -310,7 +312,8 @@ namespace BackupQuicker
 				// window title.
 				stringBuilder.Append("\r\nstart \"\" \"" + BackupSetting.listTargetDir[j] + "\" \r\n");
 			}
-			return stringBuilder.ToString();
+			// A batch file expands "%", so a literal one in a name or rule is written as "%%".
+			return stringBuilder.ToString().Replace("%", "%%");
 		}
 	}
 }

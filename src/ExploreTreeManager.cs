@@ -22,6 +22,10 @@ namespace BackupQuicker
 
 		public int iMaxLengthFileString = 4096;
 
+		// A name holding one of these is quoted, or the batch file would split it at the space
+		// or "&", or drop the "^".
+		private static readonly char[] quotedChars = new char[] { ' ', '&', '^' };
+
 		public ExploreTreeManager(TreeView treeView, ImageList imageList)
 		{
 			this.treeView = treeView;
@@ -222,7 +226,7 @@ namespace BackupQuicker
 			return sb.ToString();
 		}
 
-		public bool GetSelectedFiles(string strResult)
+		public bool GetSelectedFiles(ref string strResult)
 		{
 			bool result;
 			if (strResult == null)
@@ -232,8 +236,8 @@ namespace BackupQuicker
 			else
 			{
 				StringBuilder sb = new StringBuilder(256, this.iMaxLengthFileString + 256);
-				strResult = sb.ToString();
 				result = this.AddFileString(this.treeView.Nodes[0], sb, this.iMaxLengthFileString);
+				strResult = sb.ToString();
 			}
 			return result;
 		}
@@ -252,7 +256,7 @@ namespace BackupQuicker
 					// Skips the root text and separator: root "C:\\Data" and node "C:\\Data\\a
 					// b.txt" give "a b.txt", which is then quoted.
 					text2 = text2.Substring(text.Length + 1);
-					if (text2.Contains(" "))
+					if (text2.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
 					{
 						sb.Append("\"" + text2 + "\"");
 					}
@@ -277,7 +281,7 @@ namespace BackupQuicker
 					{
 						text2 = text2.Substring(text.Length + 1) + "\\";
 					}
-					if (text2.Contains(" "))
+					if (text2.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
 					{
 						sb.Append("\"" + text2 + "\"");
 					}
@@ -307,7 +311,7 @@ namespace BackupQuicker
 				{
 					sb.Append(" ");
 					text2 = text2.Substring(text.Length + 1);
-					if (text2.Contains(" "))
+					if (text2.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
 					{
 						sb.Append("\"" + text2 + "\"");
 					}
@@ -330,7 +334,7 @@ namespace BackupQuicker
 					{
 						text2 = text2.Substring(text.Length + 1) + "\\";
 					}
-					if (text2.Contains(" "))
+					if (text2.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
 					{
 						sb.Append("\"" + text2 + "\"");
 					}

@@ -433,7 +433,7 @@ namespace BackupQuicker
 
             string dummy = "";
             // Only the return value is used here. False is reported as too many files selected.
-            if ( ! treeManager.GetSelectedFiles(dummy) )
+            if ( ! treeManager.GetSelectedFiles(ref dummy) )
             {
                 treeView_q_explorer.BackColor = Color.PeachPuff;
                 label_q_info.Text = "所选文件过多！请重新选择。";

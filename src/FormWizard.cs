@@ -105,7 +105,7 @@ namespace BackupQuicker
             }
 
             string dummy = "";
-            if (!treeManager.GetSelectedFiles(dummy))
+            if (!treeManager.GetSelectedFiles(ref dummy))
             {
                 label_w_info.Text = "所选文件过多！请重新选择。";
                 return false;

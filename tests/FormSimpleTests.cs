@@ -94,6 +94,36 @@ namespace BackupQuicker.Tests
         }
 
         [Fact]
+        public void GenerateQuotesShellCharactersAndWritesLongListsAndRulesToEveryTarget()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                File.WriteAllText(Path.Combine(w.Root, "R&D.txt"), "");
+                File.WriteAllText(Path.Combine(w.Root, "100%.txt"), "");
+                for (int i = 0; i < 45; i++)
+                {
+                    File.WriteAllText(Path.Combine(w.Root, "a-rather-long-file-name-to-fill-the-list-" + i + ".txt"), "");
+                }
+                w.Get<CheckBox>("cb_showfile").Checked = true;
+                w.Get<TreeView>("treeView_q_explorer").Nodes[0].Checked = true;
+                string rules = string.Concat(Enumerable.Range(0, 60).Select(i => "*.ext" + i + ";"));
+                w.Get<TextBox>("tb_rule_include").Text = rules;
+                w.Get<ListBox>("listBox_q_targetdir").Items.Add(Path.Combine(w.Root, "Backup"));
+                w.Get<TextBox>("tb_q_target_name").Text = "all";
+                w.Get<TextBox>("tb_q_batname").Text = "task";
+                MainWindow.OnDialog<FormBatOK>(f => f.Close());
+                w.Click("bt_task");
+
+                string[] commands = w.Bat("task").Split('\n').Where(l => l.Contains(" a ")).ToArray();
+                Assert.Equal(2, commands.Length);
+                Assert.All(commands, c => Assert.Contains(" -n*.ext59 ", c));
+                Assert.All(commands, c => Assert.Contains(" a-rather-long-file-name-to-fill-the-list-44.txt", c));
+                Assert.All(commands, c => Assert.Contains(" \"R&D.txt\"", c));
+                Assert.All(commands, c => Assert.Contains(" 100%%.txt", c));
+            }
+        }
+
+        [Fact]
         public void GenerateAsksBeforeOverwritingAnExistingTaskFile()
         {
             using (MainWindow w = new MainWindow())
