@@ -49,6 +49,7 @@ namespace BackupQuicker
         {
             FormWizard f = new FormWizard();
             f.ShowDialog();
+            f.Dispose();
 
             // 向导改变了共享设置，界面随之更新
             SetBySetting();
@@ -71,6 +72,7 @@ namespace BackupQuicker
                 // below reports it as not installed.
                 Microsoft.Win32.RegistryKey key = reg.OpenSubKey(@"SOFTWARE\Classes\WinRAR\shell\open\command", false);
                 string openCommand = key.GetValue(null).ToString();
+                key.Close();
                 // For a quoted command line such as "X:\Tools\WinRAR.exe" "%1", splitting on the
                 // quote gives 5 pieces: "", the exe path, " ", "%1" and "". Index 1 is therefore
                 // the path. An unquoted value yields only 1 piece and counts as not found.
@@ -517,8 +519,8 @@ namespace BackupQuicker
             }
 
             // 同步备份文件名
-            BackupSetting.strBackupFileName = tb_q_target_name.Text;
-            BackupSetting.strBATName = tb_q_batname.Text;
+            BackupSetting.strBackupFileName = tb_q_target_name.Text.Trim();
+            BackupSetting.strBATName = tb_q_batname.Text.Trim();
         }
         #endregion
 

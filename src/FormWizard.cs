@@ -84,8 +84,8 @@ namespace BackupQuicker
             }
 
             BackupSetting.listTargetDir = new string[] { tb_w_targetdir.Text };
-            BackupSetting.strBackupFileName = tb_w_target_name.Text;
-            BackupSetting.strBATName = tb_w_batname.Text;
+            BackupSetting.strBackupFileName = tb_w_target_name.Text.Trim();
+            BackupSetting.strBATName = tb_w_batname.Text.Trim();
 
             // 向导打包所选的全部文件，不用规则
             BackupSetting.strRuleInclude = "*.*";

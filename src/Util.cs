@@ -17,18 +17,22 @@ namespace BackupQuicker
 
         /// <summary>
         /// Images are added in a fixed order, so they take indices 0, 1 and 2 in the list. Code
-        /// that uses those indices depends on this order.
+        /// that uses those indices depends on this order. An icon that cannot be extracted is
+        /// left out, and the ones after it move up.
         /// </summary>
         public static void LoadIcons2List(ImageList list)
         {
             Icon icon1 = myExtractIcon("%SystemRoot%\\system32\\shell32.dll", 3);
-            list.Images.Add(icon1);
+            if (icon1 != null)
+                list.Images.Add(icon1);
 
             Icon icon2 = myExtractIcon("%SystemRoot%\\system32\\shell32.dll", 134);
-            list.Images.Add(icon2);
+            if (icon2 != null)
+                list.Images.Add(icon2);
 
             Icon icon3 = myExtractIcon("%SystemRoot%\\system32\\shell32.dll", 8);
-            list.Images.Add(icon3);
+            if (icon3 != null)
+                list.Images.Add(icon3);
         }
 
         protected static Icon myExtractIcon(string FileName, int iIndex)
@@ -38,7 +42,7 @@ namespace BackupQuicker
                 // handleMainForm must be set before this runs.
                 IntPtr icon32Big = (IntPtr)Util.ExtractIcon(handleMainForm, FileName, iIndex);
 
-                if (!icon32Big.Equals(null))
+                if (icon32Big != IntPtr.Zero)
                 {
                     Icon icon1 = Icon.FromHandle(icon32Big);
 
@@ -80,6 +84,7 @@ namespace BackupQuicker
             {
                 FormBatOK fBatOK = new FormBatOK(BackupSetting.GetFullBatName());
                 DialogResult doret = fBatOK.ShowDialog();
+                fBatOK.Dispose();
                 // Yes runs the batch file with strExploreRoot as its working directory. OK only
                 // opens that folder in Explorer. Any other dialog result does nothing.
                 if (DialogResult.Yes == doret)
