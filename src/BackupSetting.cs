@@ -83,17 +83,17 @@ namespace BackupQuicker
 			}
 			else
 			{
-				string text;
+				string rootName;
 				if (BackupSetting.strExploreRoot.EndsWith(":\\"))
 				{
-					text = BackupSetting.strExploreRoot.Substring(0, 1) + "盘";
+					rootName = BackupSetting.strExploreRoot.Substring(0, 1) + "盘";
 				}
 				else
 				{
-					int num = BackupSetting.strExploreRoot.LastIndexOf("\\");
-					text = BackupSetting.strExploreRoot.Substring(num + 1, BackupSetting.strExploreRoot.Length - num - 1);
+					int lastSeparator = BackupSetting.strExploreRoot.LastIndexOf("\\");
+					rootName = BackupSetting.strExploreRoot.Substring(lastSeparator + 1, BackupSetting.strExploreRoot.Length - lastSeparator - 1);
 				}
-				result = text;
+				result = rootName;
 			}
 			return result;
 		}
@@ -101,36 +101,36 @@ namespace BackupQuicker
 		public static string TargetSample(string strName)
 		{
 			string result;
-			string text = (BackupSetting.rarFormat == BackupSetting.eRarFormat.f_zip) ? ".zip" : ".rar";
+			string extension = (BackupSetting.rarFormat == BackupSetting.eRarFormat.f_zip) ? ".zip" : ".rar";
 			if (BackupSetting.backupMode == BackupSetting.eBackupMode.Backup_Refresh)
 			{
-				result = strName + text;
+				result = strName + extension;
 			}
 			else
 			{
 				// Appends the current time in the pattern that -ag passes to the archiver, so the
 				// preview matches the archive's real name.
-				result = strName + DateTime.Now.ToString("[yyyyMMdd-HHmmss]") + text;
+				result = strName + DateTime.Now.ToString("[yyyyMMdd-HHmmss]") + extension;
 			}
 			return result;
 		}
 
 		public static string TargetSub()
 		{
-			string text = "";
+			string timePattern = "";
 			if (BackupSetting.backupMode == BackupSetting.eBackupMode.Backup_New_Pack)
 			{
 				// The bracketed pattern is literal display text here, not a formatted time.
-				text = "[yyyyMMdd-HHmmss]";
+				timePattern = "[yyyyMMdd-HHmmss]";
 			}
 			string result;
 			if (BackupSetting.rarFormat == BackupSetting.eRarFormat.f_zip)
 			{
-				result = text + ".zip";
+				result = timePattern + ".zip";
 			}
 			else
 			{
-				result = text + ".rar";
+				result = timePattern + ".rar";
 			}
 			return result;
 		}
@@ -142,24 +142,24 @@ namespace BackupQuicker
 
 		public static string BATName()
 		{
-			string text = BackupSetting.TargetDefaultName();
+			string batName = BackupSetting.TargetDefaultName();
 			if (BackupSetting.backupMode == BackupSetting.eBackupMode.Backup_Refresh)
 			{
-				text += "_刷新";
+				batName += "_刷新";
 			}
 			else
 			{
-				text += "_新包";
+				batName += "_新包";
 			}
 			if (BackupSetting.rarFormat == BackupSetting.eRarFormat.f_zip)
 			{
-				text += "ZIP";
+				batName += "ZIP";
 			}
 			else
 			{
-				text += "RAR";
+				batName += "RAR";
 			}
-			return text;
+			return batName;
 		}
 
 		public static int BuildBAT(string strFiles)
@@ -208,16 +208,16 @@ namespace BackupQuicker
 			// Rejects null, empty, and any name containing one of the characters Windows forbids
 			// in file names.
 			bool result = true;
-			string text = "\\/:*?\"<>|";
+			string invalidChars = "\\/:*?\"<>|";
 			if (string.IsNullOrEmpty(fileName))
 			{
 				result = false;
 			}
 			else
 			{
-				for (int i = 0; i < text.Length; i++)
+				for (int i = 0; i < invalidChars.Length; i++)
 				{
-					if (fileName.Contains(text[i].ToString()))
+					if (fileName.Contains(invalidChars[i].ToString()))
 					{
 						result = false;
 						break;
@@ -231,28 +231,28 @@ namespace BackupQuicker
 		{
 			// Neither builder has a maximum capacity: the file list is repeated for every target,
 			// and the switch prefix grows with the include and exclude rules.
-			StringBuilder stringBuilder = new StringBuilder(128);
-			StringBuilder stringBuilder2 = new StringBuilder(64);
-			stringBuilder2.Append("\"" + BackupSetting.strRARpath + "\" a ");
+			StringBuilder commands = new StringBuilder(128);
+			StringBuilder switches = new StringBuilder(64);
+			switches.Append("\"" + BackupSetting.strRARpath + "\" a ");
 			// -m0 stores without compression and -m5 compresses most. Rar_Normal, or any other
 			// value, gives -m3.
 			if (BackupSetting.rarMode == BackupSetting.eRarMode.Rar_Store)
 			{
-				stringBuilder2.Append(" -m0 ");
+				switches.Append(" -m0 ");
 			}
 			else if (BackupSetting.rarMode == BackupSetting.eRarMode.Rar_Most)
 			{
-				stringBuilder2.Append(" -m5 ");
+				switches.Append(" -m5 ");
 			}
 			else
 			{
-				stringBuilder2.Append(" -m3 ");
+				switches.Append(" -m3 ");
 			}
 			if (BackupSetting.backupMode == BackupSetting.eBackupMode.Backup_New_Pack)
 			{
 				// In refresh mode -ag is omitted, so every run updates the same archive name
 				// instead of creating a new timestamped one.
-				stringBuilder2.Append(" -ag[yyyyMMdd-HHmmss] ");
+				switches.Append(" -ag[yyyyMMdd-HHmmss] ");
 			}
 			if (BackupSetting.fileSelection == BackupSetting.eFileSelectionMode.File_Rule)
 			{
@@ -260,60 +260,60 @@ namespace BackupQuicker
 				// added. Empty entries from ";;" or a trailing ";" are skipped.
 				if (BackupSetting.strRuleInclude.Length > 0 && !BackupSetting.strRuleInclude.Contains("*.*"))
 				{
-					string[] array = BackupSetting.strRuleInclude.Split(new char[]
+					string[] rules = BackupSetting.strRuleInclude.Split(new char[]
 					{
 						';'
 					});
-					foreach (string text in array)
+					foreach (string rule in rules)
 					{
-						string text2 = text.Trim();
-						if (text2.Length > 0)
+						string pattern = rule.Trim();
+						if (pattern.Length > 0)
 						{
-							stringBuilder2.Append(" -n" + text2);
+							switches.Append(" -n" + pattern);
 						}
 					}
 				}
 				if (BackupSetting.strRuleExclude.Length > 0)
 				{
-					string[] array = BackupSetting.strRuleExclude.Split(new char[]
+					string[] rules = BackupSetting.strRuleExclude.Split(new char[]
 					{
 						';'
 					});
-					foreach (string text in array)
+					foreach (string rule in rules)
 					{
-						string text2 = text.Trim();
-						if (text2.Length > 0)
+						string pattern = rule.Trim();
+						if (pattern.Length > 0)
 						{
-							stringBuilder2.Append(" -x" + text2);
+							switches.Append(" -x" + pattern);
 						}
 					}
 				}
 			}
 			// listTargetDir must not be null. Each target gets a full archiver command, then a
 			// line that opens that folder.
-			int num = BackupSetting.listTargetDir.GetLength(0);
-			for (int j = 0; j < num; j++)
+			int targetCount = BackupSetting.listTargetDir.GetLength(0);
+			for (int j = 0; j < targetCount; j++)
 			{
-				stringBuilder.Append(stringBuilder2);
-				string value = " \"" + BackupSetting.listTargetDir[j] + "\\" + BackupSetting.strBackupFileName;
+				commands.Append(switches);
+				string archivePath = " \"" + BackupSetting.listTargetDir[j] + "\\" + BackupSetting.strBackupFileName;
 				if (BackupSetting.rarFormat == BackupSetting.eRarFormat.f_zip)
 				{
-					value += ".zip\" ";
+					archivePath += ".zip\" ";
 				}
 				else
 				{
-					value += ".rar\" ";
+					archivePath += ".rar\" ";
 				}
-				stringBuilder.Append(value);
+				commands.Append(archivePath);
 				// strFiles follows the archive path directly, so it must begin with a space, as
 				// GetSelectedFiles output does.
-				stringBuilder.Append(strFiles);
+				commands.Append(strFiles);
 				// The empty "" is needed because start treats its first quoted argument as the
 				// window title.
-				stringBuilder.Append("\r\nstart \"\" \"" + BackupSetting.listTargetDir[j] + "\" \r\n");
+				commands.Append("\r\nstart \"\" \"" + BackupSetting.listTargetDir[j] + "\" \r\n");
 			}
 			// A batch file expands "%", so a literal one in a name or rule is written as "%%".
-			return stringBuilder.ToString().Replace("%", "%%");
+			return commands.ToString().Replace("%", "%%");
 		}
 	}
 }
