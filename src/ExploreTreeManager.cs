@@ -53,8 +53,7 @@ namespace BackupQuicker
 			// Children load only once, so entries created on disk later do not appear.
 			if (tn.Nodes.Count <= 0)
 			{
-				string fullPath = tn.FullPath;
-				DirectoryInfo directoryInfo = new DirectoryInfo(fullPath);
+				DirectoryInfo directoryInfo = new DirectoryInfo(tn.FullPath);
 				FileSystemInfo[] fileSystemInfos;
 				try
 				{
@@ -69,12 +68,12 @@ namespace BackupQuicker
 				{
 					((RichTreeNode)tn).ChildStatus = RichTreeNode.eChildStatus.Child_No_Selected;
 					int imageIndex = 1;
-					string text = fileSystemInfo.Attributes.ToString();
+					string attributes = fileSystemInfo.Attributes.ToString();
 					// The attribute text is tested, so System and ReadOnly entries, folders
 					// included, are never listed. In folder mode plain files are skipped as well.
-					if (!text.Contains("System") && !text.Contains("ReadOnly"))
+					if (!attributes.Contains("System") && !attributes.Contains("ReadOnly"))
 					{
-						if (text.Contains("Directory"))
+						if (attributes.Contains("Directory"))
 						{
 							imageIndex = 0;
 						}
@@ -109,14 +108,14 @@ namespace BackupQuicker
 
 		public void AfterNodeCheck(TreeNode tn_current)
 		{
-			bool @checked = tn_current.Checked;
+			bool isChecked = tn_current.Checked;
 			this.treeView.BeginUpdate();
-			foreach (TreeNode tn2 in tn_current.Nodes)
+			foreach (TreeNode child in tn_current.Nodes)
 			{
-				tn2.Checked = @checked;
+				child.Checked = isChecked;
 			}
 			RichTreeNode richTreeNode = (RichTreeNode)tn_current;
-			if (@checked)
+			if (isChecked)
 			{
 				// Checking marks every ancestor. Unchecking resets only this node, so ancestors
 				// keep the "perhaps" hint.
@@ -144,55 +143,55 @@ namespace BackupQuicker
 		/// </summary>
 		public string GetSelectedRoot()
 		{
-			int num = 0;
-			string text = "";
+			int selectedBranches = 0;
+			string selectedRoot = "";
 			if (((RichTreeNode)this.treeView.Nodes[0]).ChildStatus == RichTreeNode.eChildStatus.Child_No_Selected)
 			{
-				return text;
+				return selectedRoot;
 			}
 			TreeNode treeNode = this.treeView.Nodes[0];
-			num = 1;
-			while (num == 1)
+			selectedBranches = 1;
+			while (selectedBranches == 1)
 			{
-				num = 0;
-				text = treeNode.FullPath;
+				selectedBranches = 0;
+				selectedRoot = treeNode.FullPath;
 				if (treeNode.Nodes.Count == 0)
 				{
 					break;
 				}
-				foreach (TreeNode treeNode2 in treeNode.Nodes)
+				foreach (TreeNode child in treeNode.Nodes)
 				{
-					if (treeNode2.Checked && treeNode2.Nodes.Count == 0)
+					if (child.Checked && child.Nodes.Count == 0)
 					{
-						return text;
+						return selectedRoot;
 					}
-					if (treeNode2.Checked || (!treeNode2.Checked && treeNode2.Nodes.Count > 0 && ((RichTreeNode)treeNode2).ChildStatus == RichTreeNode.eChildStatus.Child_PerhapsHas_Selected))
+					if (child.Checked || (!child.Checked && child.Nodes.Count > 0 && ((RichTreeNode)child).ChildStatus == RichTreeNode.eChildStatus.Child_PerhapsHas_Selected))
 					{
-						num++;
-						if (num == 1)
+						selectedBranches++;
+						if (selectedBranches == 1)
 						{
-							treeNode = treeNode2;
+							treeNode = child;
 						}
 					}
 				}
 			}
-			return text;
+			return selectedRoot;
 		}
 
 		public string GetOnlySelectedDir()
 		{
-			int num = 0;
+			int selectedCount = 0;
 			string result = "";
 			foreach (TreeNode treeNode in this.treeView.Nodes[0].Nodes)
 			{
 				if (treeNode.Checked || ((RichTreeNode)treeNode).ChildStatus == RichTreeNode.eChildStatus.Child_PerhapsHas_Selected)
 				{
-					num++;
+					selectedCount++;
 					// The extension is dropped: "Report.docx" gives "Report", and a folder "v1.2"
 					// gives "v1".
 					result = Path.GetFileNameWithoutExtension(treeNode.FullPath);
 				}
-				if (num > 1)
+				if (selectedCount > 1)
 				{
 					result = "";
 					break;
@@ -244,8 +243,8 @@ namespace BackupQuicker
 
 		protected void AddFileString(TreeNode tn_current, StringBuilder sb)
 		{
-			string text = this.treeView.Nodes[0].Text;
-			string text2 = tn_current.FullPath;
+			string rootText = this.treeView.Nodes[0].Text;
+			string path = tn_current.FullPath;
 			// An unexpanded checked node is emitted as one path that the archiver recurses into.
 			// An expanded node is emitted only in folder mode, and its children are then visited.
 			if (!((RichTreeNode)tn_current).hasBeenExpended)
@@ -255,14 +254,14 @@ namespace BackupQuicker
 					sb.Append(" ");
 					// Skips the root text and separator: root "C:\\Data" and node "C:\\Data\\a
 					// b.txt" give "a b.txt", which is then quoted.
-					text2 = text2.Substring(text.Length + 1);
-					if (text2.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
+					path = path.Substring(rootText.Length + 1);
+					if (path.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
 					{
-						sb.Append("\"" + text2 + "\"");
+						sb.Append("\"" + path + "\"");
 					}
 					else
 					{
-						sb.Append(text2);
+						sb.Append(path);
 					}
 				}
 			}
@@ -275,19 +274,19 @@ namespace BackupQuicker
 					{
 						// ".\\" assumes the script runs with the browse root as its current
 						// folder.
-						text2 = ".\\";
+						path = ".\\";
 					}
 					else
 					{
-						text2 = text2.Substring(text.Length + 1) + "\\";
+						path = path.Substring(rootText.Length + 1) + "\\";
 					}
-					if (text2.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
+					if (path.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
 					{
-						sb.Append("\"" + text2 + "\"");
+						sb.Append("\"" + path + "\"");
 					}
 					else
 					{
-						sb.Append(text2);
+						sb.Append(path);
 					}
 				}
 				foreach (TreeNode tn in tn_current.Nodes)
@@ -303,21 +302,21 @@ namespace BackupQuicker
 		/// </summary>
 		public bool AddFileString(TreeNode tn_current, StringBuilder sb, int iMaxLength)
 		{
-			string text = this.treeView.Nodes[0].Text;
-			string text2 = tn_current.FullPath;
+			string rootText = this.treeView.Nodes[0].Text;
+			string path = tn_current.FullPath;
 			if (!((RichTreeNode)tn_current).hasBeenExpended)
 			{
 				if (tn_current.Checked)
 				{
 					sb.Append(" ");
-					text2 = text2.Substring(text.Length + 1);
-					if (text2.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
+					path = path.Substring(rootText.Length + 1);
+					if (path.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
 					{
-						sb.Append("\"" + text2 + "\"");
+						sb.Append("\"" + path + "\"");
 					}
 					else
 					{
-						sb.Append(text2);
+						sb.Append(path);
 					}
 				}
 			}
@@ -328,19 +327,19 @@ namespace BackupQuicker
 					sb.Append(" ");
 					if (tn_current.Equals(this.treeView.Nodes[0]))
 					{
-						text2 = ".\\";
+						path = ".\\";
 					}
 					else
 					{
-						text2 = text2.Substring(text.Length + 1) + "\\";
+						path = path.Substring(rootText.Length + 1) + "\\";
 					}
-					if (text2.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
+					if (path.IndexOfAny(ExploreTreeManager.quotedChars) >= 0)
 					{
-						sb.Append("\"" + text2 + "\"");
+						sb.Append("\"" + path + "\"");
 					}
 					else
 					{
-						sb.Append(text2);
+						sb.Append(path);
 					}
 				}
 				foreach (TreeNode tn in tn_current.Nodes)
