@@ -40,13 +40,11 @@ namespace BackupQuicker
             try
             {
                 // handleMainForm must be set before this runs.
-                IntPtr icon32Big = (IntPtr)Util.ExtractIcon(handleMainForm, FileName, iIndex);
+                IntPtr icon32Big = Util.ExtractIcon(handleMainForm, FileName, iIndex);
 
                 if (icon32Big != IntPtr.Zero)
                 {
-                    Icon icon1 = Icon.FromHandle(icon32Big);
-
-                    return icon1;
+                    return Icon.FromHandle(icon32Big);
                 }
             }
             catch (Exception ex)
@@ -69,9 +67,8 @@ namespace BackupQuicker
 
         public static void GenerateTaskBAT(ExploreTreeManager treeManager)
         {
-            int retbuild = -1;
             string strSelected = treeManager.GetSelectedFiles();
-            retbuild = BackupSetting.BuildBAT(strSelected);
+            int retbuild = BackupSetting.BuildBAT(strSelected);
             // BuildBAT returning 1 means the task file already exists. It is rebuilt with false
             // only after the user confirms overwriting. If the user declines, retbuild stays 1 and
             // nothing else happens.
